@@ -31,7 +31,7 @@ namespace pdfPropChanger
         // The six property fields, in the order of PdfProperties.Keys.
         private TextEdit[] Fields()
         {
-            return new[] { txtTitle, Subject, txtAuthor, txtCreator, txtProducer, txtKeywords };
+            return new[] { txtTitle, txtSubject, txtAuthor, txtCreator, txtProducer, txtKeywords };
         }
 
         private void btnGetProperties_Click(object sender, RoutedEventArgs e)
